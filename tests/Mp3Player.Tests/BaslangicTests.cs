@@ -1,0 +1,61 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Mp3Player.Tests
+{
+    public class BaslangicTests
+    {
+        [Fact]
+        public void BaslarkenTempListesiGeriGelir()
+        {
+            using (Ortam o = new Ortam("Bir=etiketli.mp3", "Iki=etiketsiz.mp3"))
+            {
+                Assert.True(o.form.Visible);
+                Assert.Equal(2, o.Liste.Items.Count);
+                Assert.Equal("Iki", o.Liste.Items[1].Text);
+                Assert.Equal(Ortam.Yol("etiketsiz.mp3"), o.Liste.Items[1].SubItems[1].Text);
+            }
+        }
+
+        [Fact]
+        public void KomutSatirindakiListeyeBirakilanSarkiKendiYolunuAlir()
+        {
+            string liste = Path.Combine(Path.GetTempPath(), "komut.mpl");
+            File.WriteAllLines(liste, new string[] { "Bir", Ortam.Yol("etiketli.mp3"), "Iki", Ortam.Yol("etiketli.mp3") });
+            ProcessStartInfo bilgi = new ProcessStartInfo("mono", "\"" + Ortam.Yol("Mp3Player.Tests.exe") + "\" \"" + liste + "\" \"" + Ortam.Yol("etiketsiz.mp3") + "\"");
+            bilgi.UseShellExecute = false;
+            bilgi.RedirectStandardOutput = true;
+            Process p = Process.Start(bilgi);
+            string[] cikti = p.StandardOutput.ReadToEnd().Trim().Split('\n');
+            p.WaitForExit();
+            File.Delete(liste);
+            File.Delete(Ortam.Yol("Temp.mpl"));
+
+            Assert.Equal(new string[] { "Bir|" + Ortam.Yol("etiketli.mp3"), "Iki|" + Ortam.Yol("etiketli.mp3"), "etiketsiz.mp3|" + Ortam.Yol("etiketsiz.mp3") }, cikti);
+        }
+
+        [Fact]
+        public void ListelerimGosterKapatilipAcilincaHerListeBirKezGorunur()
+        {
+            string liste = Path.Combine(Path.GetTempPath(), "benim.mpl");
+            File.WriteAllLines(liste, new string[] { "Bir", Ortam.Yol("etiketli.mp3") });
+            using (Ortam o = new Ortam(liste, new string[0]))
+            {
+                ToolStripMenuItem goster = o.Al<ToolStripMenuItem>("gösterToolStripMenuItem");
+                ListBox gorunen = o.Al<ListBox>("lstGorunen");
+                goster.PerformClick();
+                goster.PerformClick();
+                Assert.Equal(new object[] { "benim.mpl" }, gorunen.Items.Cast<object>());
+
+                gorunen.SelectedIndex = 0;
+                Assert.Equal("Bir", o.Liste.Items[0].Text);
+            }
+            File.Delete(liste);
+        }
+    }
+}
