@@ -500,6 +500,8 @@ namespace Mp3Player
                     lstview.Items[i].SubItems.Add(sr.ReadLine());
                 }
                 sr.Close();
+                sarkiSayisi = lstview.Items.Count;
+                muzik.yer = sarkiSayisi;
                 // A list opened from the command line becomes the new Temp.mpl, so it is reloaded
                 // at the next start.
                 StWrite(@"\Temp.mpl");
@@ -600,6 +602,7 @@ namespace Mp3Player
             {
                 lstGorunen.Visible = true;
                 lstlisteler.Items.Clear();
+                lstGorunen.Items.Clear();
                 string yol = Application.StartupPath + "\\listelerim.txt";
                 StreamReader sr = new StreamReader(yol);
                 int kactane = System.IO.File.ReadAllLines(yol).Length;
