@@ -35,6 +35,9 @@ namespace Mp3Player
                     sonucSira.Add(i);
                 }
             }
+            // The first match is chosen in advance, so that Enter on the list takes it.
+            if (lstSonuc.Items.Count > 0)
+                lstSonuc.SelectedIndex = 0;
         }
 
         private void lstSonuc_DoubleClick(object sender, EventArgs e)
