@@ -142,6 +142,23 @@ namespace Mp3Player.Tests
             }
         }
 
+        /// <summary>
+        /// Waits until the playing song has reached its end and a timer of the form has acted on
+        /// it: the next song plays, or playback has stopped.
+        /// </summary>
+        public void SonunuBekle()
+        {
+            bool sonda = false;
+            DateTime son = DateTime.Now.AddSeconds(8);
+            while (DateTime.Now < son && Muzik.play)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+                if (!Muzik.Caliyomu(Muzik.sira)) sonda = true;
+                else if (sonda) return;
+            }
+        }
+
         public void Dispose()
         {
             yanitci.Stop();

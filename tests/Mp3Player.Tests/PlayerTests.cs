@@ -90,7 +90,7 @@ namespace Mp3Player.Tests
                 o.Al<ToolStripMenuItem>(duzen).PerformClick();
                 o.Sec(1);
                 o.Cagir("btnPlay_Click");
-                o.Bekle(2500);
+                o.SonunuBekle();
                 Assert.True(o.Muzik.play);
                 Assert.True(o.Muzik.Caliyomu(o.Muzik.sira));
                 if (sonraki != -1) Assert.Equal(sonraki, o.Muzik.sira);
@@ -104,10 +104,10 @@ namespace Mp3Player.Tests
             {
                 o.Sec(0);
                 o.Cagir("btnPlay_Click");
-                o.Bekle(2500);
+                o.SonunuBekle();
                 Assert.Equal("Iki", o.form.Text);
                 Assert.True(o.Muzik.play);
-                o.Bekle(2000);
+                o.SonunuBekle();
                 Assert.False(o.Muzik.play);
                 Assert.False(o.Al<Timer>("tmrSaniye").Enabled);
             }
@@ -129,10 +129,10 @@ namespace Mp3Player.Tests
                 o.Tus(Keys.S);
                 Assert.Equal("Uc", o.form.Text);
                 Assert.False(o.Al<Timer>("tmrSaniye").Enabled);
-                o.Bekle(2500);
+                o.SonunuBekle();
                 Assert.Equal("Bir", o.form.Text);
                 Assert.True(o.Muzik.play);
-                o.Bekle(2000);
+                o.SonunuBekle();
                 Assert.False(o.Muzik.play);
 
                 o.Tus(Keys.Shift | Keys.S);
