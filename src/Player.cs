@@ -131,7 +131,7 @@ namespace Mp3Player
             else if (rastgelech.Checked)
                 SarkiCal(rnd.Next(lst.Items.Count));
             else if (lstetkrr.Checked)
-                SarkiCal((sira + 1) % lst.Items.Count);
+                Sonraki();
             else if (snrakisarki.Checked && sira + 1 < lst.Items.Count)
                 SarkiCal(sira + 1);
             else

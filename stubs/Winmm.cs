@@ -5,7 +5,6 @@
 // real duration, read with NLayer. On Windows this class is the one DllImport line of winmm.dll.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Text;
 
 namespace Mp3Player

@@ -22,7 +22,6 @@ namespace Mp3Player.Tests
         static readonly string[] VeriDosyalari = { "Tema.mpt", "listelerim.txt", "RadyoUser.rdy", "Radyolar.rdy", "Temp.mpl" };
 
         public Mp3Player form;
-        public List<string> mesajlar = new List<string>();
         List<string> eklenen = new List<string>();
         Queue<Action<Form>> yanitlar = new Queue<Action<Form>>();
         System.Windows.Forms.Timer yanitci = new System.Windows.Forms.Timer();
@@ -122,8 +121,6 @@ namespace Mp3Player.Tests
                     yanitlar.Dequeue()(f);
                     continue;
                 }
-                foreach (Control c in f.Controls)
-                    if (c is Label && c.Text != "") mesajlar.Add(c.Text);
                 foreach (Control c in f.Controls)
                     if (c is Button && c.Text == "OK") { ((Button)c).PerformClick(); break; }
             }
