@@ -106,7 +106,7 @@ namespace Mp3Player
 
         #region MetodlarTemasecimi
         /// <summary>
-        /// Saves the theme as two colour names to Tema.mpt: background on line 1, text colour on
+        /// Saves the theme as two colours to Tema.mpt: background on line 1, text colour on
         /// line 2. The file is overwritten each time.
         /// </summary>
         public void SkinKaydet(string rnk, string rnk2)
@@ -114,13 +114,20 @@ namespace Mp3Player
             string yol = Application.StartupPath+"\\Tema.mpt";
             StreamWriter tempwrt = new StreamWriter(yol);
             // Color.ToString() on a named colour gives "Color [Gray]". Skipping the 7 chars of
-            // "Color [" and the closing "]" leaves "Gray", which Form1_Load turns back into a
-            // colour with Color.FromName.
+            // "Color [" and the closing "]" leaves "Gray", "Empty" or, for a colour without a
+            // name, "A=255, R=10, G=20, B=30", which Form1_Load turns back with RenkOku.
             string skinadi = rnk.Substring(7, rnk.Length - 8);
             string skinser = rnk2.Substring(7, rnk2.Length - 8);
             tempwrt.WriteLine(skinadi);
             tempwrt.WriteLine(skinser);
             tempwrt.Close();
+        }
+        private Color RenkOku(string renk)
+        {
+            if (renk == "Empty") return Color.Empty;
+            if (!renk.StartsWith("A=")) return Color.FromName(renk);
+            string[] d = renk.Split(',', '=');
+            return Color.FromArgb(int.Parse(d[1]), int.Parse(d[3]), int.Parse(d[5]), int.Parse(d[7]));
         }
         /// <summary>
         /// Applies one background and one text colour to the main controls. lstSira is included so
@@ -532,7 +539,7 @@ namespace Mp3Player
                 if(bosmu.Length>0)
                 {
                     StreamReader temarw=new StreamReader(Application.StartupPath+"\\Tema.mpt");
-                    SkinDegis(Color.FromName(temarw.ReadLine()),Color.FromName(temarw.ReadLine()));
+                    SkinDegis(RenkOku(temarw.ReadLine()),RenkOku(temarw.ReadLine()));
                     temarw.Close();
                 }
         }

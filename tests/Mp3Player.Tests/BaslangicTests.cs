@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,6 +21,32 @@ namespace Mp3Player.Tests
                 Assert.Equal("Iki", o.Liste.Items[1].Text);
                 Assert.Equal(Ortam.Yol("etiketsiz.mp3"), o.Liste.Items[1].SubItems[1].Text);
             }
+        }
+
+        /// <summary>
+        /// Renk Seç with a background that has no name and the text colour dialog cancelled: the
+        /// next start shows the same colours.
+        /// </summary>
+        [Fact]
+        public void RenkSecRenkleriSonrakiBaslangictaGeriGelir()
+        {
+            using (Ortam o = new Ortam("Bir=etiketli.mp3"))
+            {
+                o.Al<ColorDialog>("colorDialog1").Color = Color.FromArgb(10, 20, 30);
+                o.SonrakiDialog(delegate(Form f) { f.DialogResult = DialogResult.OK; });
+                o.SonrakiDialog(delegate(Form f) { f.DialogResult = DialogResult.OK; });
+                o.SonrakiDialog(delegate(Form f) { f.DialogResult = DialogResult.Cancel; });
+                o.Al<ToolStripMenuItem>("skinSeçToolStripMenuItem").PerformClick();
+
+                Mp3Player ikinci = new Mp3Player();
+                ikinci.Show();
+                ListView liste = (ListView)typeof(Mp3Player).GetField("lstview", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ikinci);
+                Assert.Equal(Color.FromArgb(10, 20, 30), ikinci.BackColor);
+                Assert.Equal(o.Liste.ForeColor, liste.ForeColor);
+                ikinci.Close();
+                ikinci.Dispose();
+            }
+            File.WriteAllText(Path.Combine(Application.StartupPath, "Tema.mpt"), "");
         }
 
         [Fact]
