@@ -1072,6 +1072,7 @@ namespace Mp3Player
             if (!radyoDinleToolStripMenuItem.Checked)
             {
                 muzik.Stop();
+                paused = false;
                 ResimAyarCek(2);
             }
             else

@@ -57,6 +57,12 @@ namespace Mp3Player.Tests
                 Assert.False(o.Muzik.Caliyomu(0));
                 Assert.False(o.Al<Timer>("tmrSaniye").Enabled);
                 Assert.Equal(0, o.Al<TrackBar>("trcsarkiyer").Value);
+
+                o.Cagir("btnPlay_Click");
+                o.Cagir("btnPause_Click");
+                o.Cagir("btnStop_Click");
+                o.Cagir("btnPlay_Click");
+                Assert.True(o.Muzik.Caliyomu(0));
             }
         }
 
