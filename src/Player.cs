@@ -121,13 +121,19 @@ namespace Mp3Player
             tck.Enabled = true;
         }
         /// <summary>
-        /// False while the song plays on. At its end it acts on the play order and gives true.
+        /// False while the song plays on. At its end it acts on the play order and gives true:
+        /// Şarkı Tekrar Et plays the open song again, as its row may have been deleted.
         /// </summary>
         public bool Sonkontrol(int sira)
         {
             if (Caliyomu(sira)) return false;
-            if (srkitkrr.Checked)
-                SarkiCal(sira);
+            if (lst.Items.Count == 0)
+                Stop();
+            else if (srkitkrr.Checked)
+            {
+                SarkiYeriniAyarla(0);
+                Mci("play mp3");
+            }
             else if (rastgelech.Checked)
                 SarkiCal(rnd.Next(lst.Items.Count));
             else if (lstetkrr.Checked)

@@ -103,6 +103,29 @@ namespace Mp3Player.Tests
             }
         }
 
+        /// <summary>
+        /// The last row plays and rows are deleted: Şarkı Tekrar Et plays the song again from its
+        /// start, and with no rows left playback stops.
+        /// </summary>
+        [Theory]
+        [InlineData("şarkıTekrarEtToolStripMenuItem", 1, true)]
+        [InlineData("rastgeleToolStripMenuItem", 2, false)]
+        public void CalanSatirSilinceSilinenSatirCalinmaz(string duzen, int silinen, bool caliyor)
+        {
+            using (Ortam o = new Ortam("Bir=etiketli.mp3", "Iki=etiketli.mp3"))
+            {
+                o.Al<ToolStripMenuItem>(duzen).PerformClick();
+                o.Sec(1);
+                o.Cagir("btnPlay_Click");
+                for (int i = 0; i < silinen; i++) o.Liste.Items[1 - i].Selected = true;
+                o.Tus(Keys.Delete);
+                o.SonunuBekle();
+                Assert.Equal(caliyor, o.Muzik.play);
+                Assert.Equal(caliyor, o.Muzik.Caliyomu(o.Muzik.sira));
+                Assert.Equal(0, o.Muzik.CalinanSaniye());
+            }
+        }
+
         [Fact]
         public void SonrakiSarkiyaGecSonSarkidanSonraDurur()
         {
