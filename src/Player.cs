@@ -71,13 +71,16 @@ namespace Mp3Player
 
         #region MetodlarCal
         /// <summary>
-        /// Plays the first selected row, or the row at sira when none is selected.
+        /// Plays the first selected row, or when none is selected the row at sira while it is
+        /// there, else the first row.
         /// </summary>
         public void Cal()
         {
             if (lst.Items.Count == 0) return;
             if (lst.SelectedItems.Count != 0)
                 sira = lst.SelectedItems[0].Index;
+            else if (sira >= lst.Items.Count)
+                sira = 0;
             SarkiCal(sira);
             tck.Enabled = true;
         }
@@ -257,7 +260,7 @@ namespace Mp3Player
         public void CalmaBasla()
         {
             calsirasi = 0;
-            SarkiCal((int)siralical[0]);
+            SiradakiniCal(0);
         }
         /// <summary>
         /// False while the queued song plays on or is paused. At its end the next queued row plays, or the
@@ -266,14 +269,24 @@ namespace Mp3Player
         public bool SiraliCalSonKontrol()
         {
             if (!play || Caliyomu(sira)) return false;
-            if (calsirasi + 1 < siralical.Count)
+            SiradakiniCal(calsirasi + 1);
+            return true;
+        }
+        /// <summary>
+        /// Plays the first queued row from queue place i on that is still in the list, skipping
+        /// row numbers past its end; stops when none is left.
+        /// </summary>
+        private void SiradakiniCal(int i)
+        {
+            while (i < siralical.Count && (int)siralical[i] >= lst.Items.Count)
+                i++;
+            if (i < siralical.Count)
             {
-                calsirasi++;
-                SarkiCal((int)siralical[calsirasi]);
+                calsirasi = i;
+                SarkiCal((int)siralical[i]);
             }
             else
                 Stop();
-            return true;
         }
         #endregion
 

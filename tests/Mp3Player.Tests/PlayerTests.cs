@@ -66,6 +66,24 @@ namespace Mp3Player.Tests
             }
         }
 
+        /// <summary>
+        /// The playing last row is deleted: Play with no row selected plays the first row.
+        /// </summary>
+        [Fact]
+        public void SilinenSatirdanSonraCalIlkSatiriCalar()
+        {
+            using (Ortam o = new Ortam("Bir=etiketli.mp3", "Iki=etiketsiz.mp3"))
+            {
+                o.Sec(1);
+                o.Cagir("btnPlay_Click");
+                o.Tus(Keys.Delete);
+                o.Cagir("btnStop_Click");
+                o.Cagir("btnPlay_Click");
+                Assert.True(o.Muzik.Caliyomu(o.Muzik.sira));
+                Assert.Equal("Bir", o.form.Text);
+            }
+        }
+
         [Fact]
         public void SonrakiVeOncekiUclardaBasaDoner()
         {
@@ -167,6 +185,32 @@ namespace Mp3Player.Tests
                 o.Tus(Keys.Shift | Keys.S);
                 Assert.Empty(o.Muzik.siralical);
                 Assert.False(lstSira.Visible);
+            }
+        }
+
+        /// <summary>
+        /// Queued row numbers that deletions put past the list's end are skipped, when the queue
+        /// starts and at a queued song's end; with none left playback stops.
+        /// </summary>
+        [Fact]
+        public void SiradaListeninSonunuAsanSatirAtlanir()
+        {
+            using (Ortam o = new Ortam("Bir=etiketli.mp3", "Iki=etiketli.mp3", "Uc=etiketli.mp3", "Dort=etiketli.mp3"))
+            {
+                foreach (int satir in new int[] { 3, 1, 2 })
+                {
+                    o.Sec(satir);
+                    o.Tus(Keys.Control | Keys.S);
+                }
+                o.Sec(0);
+                o.Tus(Keys.Delete);
+                o.Tus(Keys.S);
+                Assert.Equal("Uc", o.form.Text);
+                o.Sec(0);
+                o.Tus(Keys.Delete);
+                o.SonunuBekle();
+                Assert.False(o.Muzik.play);
+                Assert.False(o.Muzik.Caliyomu(o.Muzik.sira));
             }
         }
 
