@@ -69,6 +69,7 @@ namespace Mp3Player
             this.kullanıcıRadyoListesiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.radyoEkleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.radyoSilToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.registerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.hakkındaToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.görselToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ID3v1BilgisiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -263,7 +264,8 @@ namespace Mp3Player
             this.çalmaDüzeniToolStripMenuItem1,
             this.listeİşlemleriToolStripMenuItem1,
             this.radyoDinleToolStripMenuItem,
-            this.radyoListesiToolStripMenuItem});
+            this.radyoListesiToolStripMenuItem,
+            this.registerToolStripMenuItem});
             this.çalmaDüzeniToolStripMenuItem.Name = "çalmaDüzeniToolStripMenuItem";
             this.çalmaDüzeniToolStripMenuItem.Size = new System.Drawing.Size(75, 20);
             this.çalmaDüzeniToolStripMenuItem.Text = "Seçenekler";
@@ -452,6 +454,13 @@ namespace Mp3Player
             this.radyoSilToolStripMenuItem.Text = "Radyo Sil";
             this.radyoSilToolStripMenuItem.Visible = false;
             this.radyoSilToolStripMenuItem.Click += new System.EventHandler(this.radyoSilToolStripMenuItem_Click);
+            // 
+            // registerToolStripMenuItem
+            // 
+            this.registerToolStripMenuItem.Name = "registerToolStripMenuItem";
+            this.registerToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.registerToolStripMenuItem.Text = "Dosya Türlerini Kaydet";
+            this.registerToolStripMenuItem.Click += new System.EventHandler(this.registerToolStripMenuItem_Click);
             // 
             // hakkındaToolStripMenuItem1
             // 

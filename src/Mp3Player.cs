@@ -87,6 +87,7 @@ namespace Mp3Player
         private ToolStripMenuItem kullanıcıRadyoListesiToolStripMenuItem;
         private ToolStripMenuItem radyoEkleToolStripMenuItem;
         private ToolStripMenuItem radyoSilToolStripMenuItem;
+        private ToolStripMenuItem registerToolStripMenuItem;
         private ListBox lstlisteler;
         private ListBox lstGorunen;
         private ToolStripMenuItem isimGösterToolStripMenuItem;

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Mp3Player.Tests
@@ -47,6 +48,18 @@ namespace Mp3Player.Tests
                 ikinci.Dispose();
             }
             File.WriteAllText(Path.Combine(Application.StartupPath, "Tema.mpt"), "");
+        }
+
+        [Fact]
+        public void DosyaTurleriniKaydetMplTurunuYazar()
+        {
+            using (Ortam o = new Ortam())
+            {
+                Registry.CurrentUser.DeleteSubKeyTree("Software\\Classes\\.mpl", false);
+                o.Al<ToolStripMenuItem>("registerToolStripMenuItem").PerformClick();
+                using (RegistryKey anahtar = Registry.CurrentUser.OpenSubKey("Software\\Classes\\.mpl"))
+                    Assert.Equal("Mp3Player.Liste", anahtar.GetValue(""));
+            }
         }
 
         [Fact]
