@@ -121,8 +121,8 @@ namespace Mp3Player
             // 
             // opnFileDialog
             // 
-            this.opnFileDialog.Filter = "\"Media File(*.mpg,*.dat,*.avi,*.wmv,*.wav,*.mp3)|*.wav;*.mp3;*.mpg;*.dat;*.avi;*." +
-    "wmv\";";
+            this.opnFileDialog.Filter = "Media File(*.mpg,*.dat,*.avi,*.wmv,*.wav,*.mp3)|*.wav;*.mp3;*.mpg;*.dat;*.avi;*.wm" +
+    "v";
             // 
             // menuStrip1
             // 

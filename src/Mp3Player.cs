@@ -309,6 +309,8 @@ namespace Mp3Player
                             toplamSüreToolStripMenuItem1.Visible = true;
                             çalanSüreToolStripMenuItem.Visible = true;
                             lstview.Items.Clear();
+                            sarkiSayisi = 0;
+                            muzik.yer = 0;
                             clmad.Text = "Şarkı";
                             clmYol.Text = "Yol";
                         }
@@ -347,7 +349,7 @@ namespace Mp3Player
         private void radyoSilToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string silismi = Microsoft.VisualBasic.Interaction.InputBox("Silinecek Radyo İsmini Girin", "RADYO ISIM", "", 0, 0);
-            for (int i = 0; i < lstview.Items.Count; i++)
+            for (int i = lstview.Items.Count - 1; i >= 0; i--)
             {
                 if (lstview.Items[i].Text == silismi)
                 {
@@ -447,9 +449,9 @@ namespace Mp3Player
             else
             {lstview.Items.Clear();
             sarkiSayisi = 0;
-            muzik.yer = 0;}
+            muzik.yer = 0;
             // Deleting Temp.mpl means the next start does not reload the old list.
-            File.Delete(Application.StartupPath+"\\Temp.mpl");
+            File.Delete(Application.StartupPath+"\\Temp.mpl");}
         }
         #endregion
 
@@ -535,9 +537,9 @@ namespace Mp3Player
                         sarkiSayisi = lstview.Items.Count;
                     }
                 }
-                // An empty Tema.mpt, for example after Default, keeps the designer colours.
+                // A missing or empty Tema.mpt, for example after Default, keeps the designer colours.
                 FileInfo bosmu=new FileInfo(Application.StartupPath+"\\Tema.mpt");
-                if(bosmu.Length>0)
+                if(bosmu.Exists && bosmu.Length>0)
                 {
                     StreamReader temarw=new StreamReader(Application.StartupPath+"\\Tema.mpt");
                     SkinDegis(RenkOku(temarw.ReadLine()),RenkOku(temarw.ReadLine()));
@@ -763,9 +765,9 @@ namespace Mp3Player
                     }
                     sr.Close();
                 }
-                sarkiSayisi = lstview.Items.Count;
-                muzik.yer = sarkiSayisi;
             }
+            sarkiSayisi = lstview.Items.Count;
+            muzik.yer = sarkiSayisi;
            lbllnktplm.Text = muzik.ToplamZaman();
             StWrite(@"\Temp.mpl");
         }
@@ -966,17 +968,18 @@ namespace Mp3Player
             lstlisteler_KeyDown(sender,e);
         }
         /// <summary>
-        /// Deletes the selected list from both boxes using lstGorunen's index, then rewrites
+        /// Deletes the list selected in the box that got the key from both boxes, then rewrites
         /// listelerim.txt. The playlist file on disk is kept.
         /// </summary>
         private void lstlisteler_KeyDown(object sender, KeyEventArgs e)
         {
             if (!radyoDinleToolStripMenuItem.Checked)
             {
-                if (e.KeyCode == Keys.Delete && lstGorunen.SelectedIndex != -1)
+                int silinen = ((ListBox)sender).SelectedIndex;
+                if (e.KeyCode == Keys.Delete && silinen != -1)
                 {
-                    lstlisteler.Items.RemoveAt(lstGorunen.SelectedIndex);
-                    lstGorunen.Items.RemoveAt(lstGorunen.SelectedIndex);
+                    lstlisteler.Items.RemoveAt(silinen);
+                    lstGorunen.Items.RemoveAt(silinen);
                     if (lstlisteler.Items.Count > 0)
                     {
                         lstlisteler.SelectedIndex = 0;
@@ -1351,8 +1354,9 @@ namespace Mp3Player
                         // row count before the add.
                         lstview.Items[sarkiSayisi].SubItems.Add(System.IO.Path.GetFullPath(dosyalar[0]));
                         sarkiSayisi++;
+                        muzik.yer++;
                     }
-                    else
+                    else if (Directory.Exists(dosyalar[0]))
                     {
                             string[] path = Directory.GetFiles(dosyalar[0]);
                             foreach (string s in path)
@@ -1362,6 +1366,7 @@ namespace Mp3Player
                                     lstview.Items.Add(System.IO.Path.GetFileName(s));
                                     lstview.Items[sarkiSayisi].SubItems.Add(System.IO.Path.GetFullPath(s));
                                     sarkiSayisi++;
+                                    muzik.yer++;
                                 }
                             }
                     }

@@ -21,6 +21,14 @@ namespace Mp3Player.Tests
                 Assert.Equal(2, o.Liste.Items.Count);
                 Assert.Equal("Iki", o.Liste.Items[1].Text);
                 Assert.Equal(Ortam.Yol("etiketsiz.mp3"), o.Liste.Items[1].SubItems[1].Text);
+
+                // Before any theme was chosen there may be no Tema.mpt at all.
+                File.Delete(Path.Combine(Application.StartupPath, "Tema.mpt"));
+                Mp3Player ikinci = new Mp3Player();
+                ikinci.Show();
+                Assert.True(ikinci.Visible);
+                ikinci.Close();
+                ikinci.Dispose();
             }
         }
 
@@ -96,6 +104,32 @@ namespace Mp3Player.Tests
                 Assert.Equal("Bir", o.Liste.Items[0].Text);
             }
             File.Delete(liste);
+        }
+
+        /// <summary>
+        /// Delete in the box of paths takes out the list selected there, whatever the box of names
+        /// has selected.
+        /// </summary>
+        [Fact]
+        public void ListelerimdeSecilenListeSilinir()
+        {
+            string bir = Path.Combine(Path.GetTempPath(), "bir.mpl");
+            string iki = Path.Combine(Path.GetTempPath(), "iki.mpl");
+            File.WriteAllLines(bir, new string[] { "Bir", Ortam.Yol("etiketli.mp3") });
+            File.WriteAllLines(iki, new string[] { "Iki", Ortam.Yol("etiketsiz.mp3") });
+            using (Ortam o = new Ortam(bir + "\n" + iki, new string[0]))
+            {
+                ListBox yollar = o.Al<ListBox>("lstlisteler");
+                o.Al<ToolStripMenuItem>("yolGösterToolStripMenuItem").PerformClick();
+                yollar.SelectedIndex = 1;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(yollar, new object[] { new KeyEventArgs(Keys.Delete) });
+
+                Assert.Equal(new object[] { bir }, yollar.Items.Cast<object>());
+                Assert.Equal(new object[] { "bir.mpl" }, o.Al<ListBox>("lstGorunen").Items.Cast<object>());
+                Assert.Equal(new string[] { bir }, File.ReadAllLines(Path.Combine(Application.StartupPath, "listelerim.txt")));
+            }
+            File.Delete(bir);
+            File.Delete(iki);
         }
     }
 }

@@ -95,6 +95,15 @@ namespace Mp3Player.Tests
             Cagir("lstview_KeyDown", new KeyEventArgs(tus));
         }
 
+        /// <summary>
+        /// Drops a file onto the playlist, as a file manager would.
+        /// </summary>
+        public void Birak(string dosya)
+        {
+            DataObject veri = new DataObject(DataFormats.FileDrop, new string[] { dosya });
+            Cagir("lstview_DragDrop", new DragEventArgs(veri, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+        }
+
         public void Sec(int satir)
         {
             Liste.SelectedItems.Clear();

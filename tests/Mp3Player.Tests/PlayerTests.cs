@@ -270,5 +270,77 @@ namespace Mp3Player.Tests
                 Assert.Equal("-0:02/0:02", lblUzunluk.Text);
             }
         }
+
+        /// <summary>
+        /// Dosya > Aç lists the media files of the folder, videos included, and adds the file that
+        /// is picked after the rows there are.
+        /// </summary>
+        [Fact]
+        public void AcSecilenDosyayiEkler()
+        {
+            string dizin = Path.Combine(Path.GetTempPath(), "ac");
+            Directory.CreateDirectory(dizin);
+            File.Copy(Ortam.Yol("etiketsiz.mp3"), Path.Combine(dizin, "b.mp3"), true);
+            File.WriteAllText(Path.Combine(dizin, "c.wmv"), "");
+            using (Ortam o = new Ortam("Bir=etiketli.mp3"))
+            {
+                OpenFileDialog op = o.Al<OpenFileDialog>("opnFileDialog");
+                op.InitialDirectory = dizin;
+                op.FileName = "b.mp3";
+                string[] gorunen = null;
+                o.SonrakiDialog(delegate(Form f)
+                {
+                    gorunen = f.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(s => s.Text).ToArray();
+                    f.AcceptButton.PerformClick();
+                });
+                o.Al<ToolStripMenuItem>("açToolStripMenuItem1").PerformClick();
+                Assert.Contains("c.wmv", gorunen);
+                Assert.Equal(new string[] { "Bir", "b.mp3" }, o.Liste.Items.Cast<ListViewItem>().Select(s => s.Text));
+            }
+            Directory.Delete(dizin, true);
+        }
+
+        /// <summary>
+        /// A dropped mp3 is added after the rows; a dropped file that is no mp3, list or folder is
+        /// passed over.
+        /// </summary>
+        [Fact]
+        public void BirakilanMp3EklenirBaskaDosyaAtlanir()
+        {
+            string yazi = Path.GetTempFileName();
+            using (Ortam o = new Ortam("Bir=etiketli.mp3"))
+            {
+                o.Birak(Ortam.Yol("etiketsiz.mp3"));
+                o.Birak(yazi);
+                Assert.Equal(new string[] { "Bir", "etiketsiz.mp3" }, o.Liste.Items.Cast<ListViewItem>().Select(s => s.Text));
+                Assert.Equal(Ortam.Yol("etiketsiz.mp3"), o.Liste.Items[1].SubItems[1].Text);
+            }
+            File.Delete(yazi);
+        }
+
+        /// <summary>
+        /// Liste Aç loads the picked list in place of the rows. Cancelled, it leaves an empty
+        /// playlist, and a song added then is its first row.
+        /// </summary>
+        [Fact]
+        public void ListeAcSecilenListeyiYukler()
+        {
+            string liste = Path.Combine(Path.GetTempPath(), "ac.mpl");
+            File.WriteAllLines(liste, new string[] { "Iki", Ortam.Yol("etiketsiz.mp3") });
+            using (Ortam o = new Ortam("Bir=etiketli.mp3"))
+            {
+                ToolStripMenuItem listeAc = o.Al<ToolStripMenuItem>("listeAçToolStripMenuItem1");
+                o.Al<OpenFileDialog>("opflsteac").FileName = liste;
+                o.SonrakiDialog(delegate(Form f) { f.AcceptButton.PerformClick(); });
+                listeAc.PerformClick();
+                Assert.Equal(new string[] { "Iki" }, o.Liste.Items.Cast<ListViewItem>().Select(s => s.Text));
+
+                o.SonrakiDialog(delegate(Form f) { f.CancelButton.PerformClick(); });
+                listeAc.PerformClick();
+                o.Birak(Ortam.Yol("etiketli.mp3"));
+                Assert.Equal(new string[] { "etiketli.mp3" }, o.Liste.Items.Cast<ListViewItem>().Select(s => s.Text));
+            }
+            File.Delete(liste);
+        }
     }
 }
