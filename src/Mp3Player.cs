@@ -716,12 +716,9 @@ namespace Mp3Player
         private void dizinEkleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             muzik.yer = sarkiSayisi;
-            System.Windows.Forms.DialogResult sonuc = new DialogResult();
-            sonuc = fldBrowse.ShowDialog();
-            if (sonuc == DialogResult.OK)
+            if (fldBrowse.ShowDialog() == DialogResult.OK)
             {
-                string strSelPath = fldBrowse.SelectedPath;
-                muzik.Dizini_Liste_Ekle(strSelPath);
+                muzik.Dizini_Liste_Ekle(fldBrowse.SelectedPath);
             }
             sarkiSayisi = lstview.Items.Count;                                
             // This second assignment decides the final value; the count comes from muzik.yer.
@@ -1223,10 +1220,10 @@ namespace Mp3Player
                                 }
                                 else
                                     if (e.KeyCode == Keys.S)//Sıralı Çal
-                                    { DialogResult cevap = new DialogResult();
+                                    {
                                         if (muzik.siralical.Count != 0)
                                         {
-                                             cevap = MessageBox.Show("Sirayı Çalmayı Başlatmak İstediğinize Emin Misiniz?", "SiraliCAL",
+                                             DialogResult cevap = MessageBox.Show("Sirayı Çalmayı Başlatmak İstediğinize Emin Misiniz?", "SiraliCAL",
                                                                                          MessageBoxButtons.OKCancel);
                                             if (cevap == DialogResult.OK)
                                             {
