@@ -104,6 +104,7 @@ namespace Mp3Player
         private PictureBox btnOnceki;
         private ListBox lstSira;
         private Label lblsiraayar;
+        #endregion
 
         #region MetodlarTemasecimi
         /// <summary>
@@ -404,8 +405,6 @@ namespace Mp3Player
         }
         #endregion
 
-        #endregion
-
         /// <summary>
         /// Hands the form's controls and timer to the Player object, which drives them directly
         /// during playback.
@@ -548,7 +547,7 @@ namespace Mp3Player
         }
         #endregion
 
-        #region MetodlarRadyoEkleme
+        #region MetodlarListeEkleme
         /// <summary>
         /// Adds an existing playlist to "my lists". lstlisteler holds full paths and lstGorunen
         /// holds file names. Both must grow together so one index means the same list in each.
@@ -1105,7 +1104,7 @@ namespace Mp3Player
         }
         #endregion
 
-        #region EventEkRenkBasari
+        #region EventsEk
         private void lstview_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             btnPlay_Click(sender, e);
